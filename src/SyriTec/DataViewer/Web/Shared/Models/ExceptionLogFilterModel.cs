@@ -1,0 +1,14 @@
+using Breezer.Web.Shared.Models.Filtering;
+using Breezer.Web.Shared.Mapping.Attributes;
+
+
+namespace SyriTec.DataViewer.Web.Shared.Models
+{
+    /// <summary>
+    /// Exception log filtering adds nothing beyond the base filter model.
+    /// </summary>
+    [ContentUrlAnchor]
+    public class ExceptionLogFilterModel : BaseFilterModel
+    {
+    }
+}
