@@ -16,54 +16,54 @@ namespace SyriTec.DataViewer.Web.Shared.Services
         protected List<OrderInfoFieldModel> orderFieldOptions;
 
         /// <summary>
-        /// Field names come from nameof on ClinicalReportParameterModel, so they follow renames of
+        /// Field names come from nameof on ClinicalReportParameterListModel, so they follow renames of
         /// that model's properties. The matching DisplayName text does not change with them.
         /// </summary>
         public virtual OrderInfoFieldModel DisplayOrderAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayOrder),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayOrder),
             DisplayName = "Display Order (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayOrderDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayOrder),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayOrder),
             DisplayName = "Display Order (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel SeriesAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.Series),
+            FieldName = nameof(ClinicalReportParameterListModel.Series),
             DisplayName = "Series (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel SeriesDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.Series),
+            FieldName = nameof(ClinicalReportParameterListModel.Series),
             DisplayName = "Series (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel DisplayNameAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayName),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayName),
             DisplayName = "Display Name (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayNameDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayName),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayName),
             DisplayName = "Display Name (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel DisplayShortNameAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayShortName),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayShortName),
             DisplayName = "Display Short Name (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayShortNameDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayShortName),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayShortName),
             DisplayName = "Display Short Name (Descending)",
             Direction = ListSortDirection.Descending
         };
@@ -73,25 +73,25 @@ namespace SyriTec.DataViewer.Web.Shared.Services
         /// </summary>
         public virtual OrderInfoFieldModel DisplayUnitsAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayUnits),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayUnits),
             DisplayName = "Display Units (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayUnitsDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayUnits),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayUnits),
             DisplayName = "Display Units (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel DisplayPrecisionAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayPrecision),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayPrecision),
             DisplayName = "Display Precision (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayPrecisionDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportParameterModel.DisplayPrecision),
+            FieldName = nameof(ClinicalReportParameterListModel.DisplayPrecision),
             DisplayName = "Display Precision (Descending)",
             Direction = ListSortDirection.Descending
         };

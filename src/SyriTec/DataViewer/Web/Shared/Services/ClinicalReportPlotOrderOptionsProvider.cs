@@ -15,66 +15,66 @@ namespace SyriTec.DataViewer.Web.Shared.Services
     {
         protected List<OrderInfoFieldModel> orderFieldOptions;
         /// <summary>
-        /// FieldName uses nameof on ClinicalReportPlotModel, so renaming that property renames the
+        /// FieldName uses nameof on ClinicalReportPlotListModel, so renaming that property renames the
         /// sort key too. The DisplayName text has to be edited by hand.
         /// </summary>
         public virtual OrderInfoFieldModel NameAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.Name),
+            FieldName = nameof(ClinicalReportPlotListModel.Name),
             DisplayName = "Name (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel NameDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.Name),
+            FieldName = nameof(ClinicalReportPlotListModel.Name),
             DisplayName = "Name (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel IsPrimaryAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.IsPrimary),
+            FieldName = nameof(ClinicalReportPlotListModel.IsPrimary),
             DisplayName = "Is Primary (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel IsPrimaryDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.IsPrimary),
+            FieldName = nameof(ClinicalReportPlotListModel.IsPrimary),
             DisplayName = "Is Primary (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel IsSyritecOnlyAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.IsSyritecOnly),
+            FieldName = nameof(ClinicalReportPlotListModel.IsSyritecOnly),
             DisplayName = "Is Syritec Only (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel IsSyritecOnlyDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.IsSyritecOnly),
+            FieldName = nameof(ClinicalReportPlotListModel.IsSyritecOnly),
             DisplayName = "Is Syritec Only (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel DisplayOrderAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.DisplayOrder),
+            FieldName = nameof(ClinicalReportPlotListModel.DisplayOrder),
             DisplayName = "Display Order (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel DisplayOrderDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.DisplayOrder),
+            FieldName = nameof(ClinicalReportPlotListModel.DisplayOrder),
             DisplayName = "Display Order (Descending)",
             Direction = ListSortDirection.Descending
         };
         public virtual OrderInfoFieldModel ContainedSeriesAscending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.ContainedSeries),
+            FieldName = nameof(ClinicalReportPlotListModel.ContainedSeries),
             DisplayName = "Contained Series (Ascending)",
             Direction = ListSortDirection.Ascending
         };
         public virtual OrderInfoFieldModel ContainedSeriesDescending { get; } = new OrderInfoFieldModel
         {
-            FieldName = nameof(ClinicalReportPlotModel.ContainedSeries),
+            FieldName = nameof(ClinicalReportPlotListModel.ContainedSeries),
             DisplayName = "Contained Series (Descending)",
             Direction = ListSortDirection.Descending
         };

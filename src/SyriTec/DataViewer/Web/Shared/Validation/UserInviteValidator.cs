@@ -17,7 +17,7 @@ public abstract class BaseUserInviteValidator<TUserInviteModel> : AbstractValida
         RuleFor(d => d.LastName).NotEmpty().WithMessage("Surname is required");
         // AspNetCoreCompatible mode only checks for a single at sign with text on both sides, so
         // many odd addresses pass.
-        RuleFor(d => d.Email).NotEmpty().WithMessage("Email is required.").EmailAddress(EmailValidationMode.AspNetCoreCompatible).WithMessage(m => $"{m.Email} is is not a valid email address.");
+        RuleFor(d => d.Email).NotEmpty().WithMessage("Email is required.").EmailAddress(EmailValidationMode.AspNetCoreCompatible).WithMessage(m => $"{m.Email} is not a valid email address.");
     }
 }
 
