@@ -40,7 +40,7 @@ public class ValidationTests
         invite.Practice = null!;
         Assert.Equal(new[] { "Practice is required." }, Errors(new PracticeUserInviteValidator(), invite));
         invite.Practice = new PracticeSummaryModel();
-        Assert.Single(Errors(new PracticeUserInviteValidator(), invite));
+        Assert.Equal(new[] { "Practice is required." }, Errors(new PracticeUserInviteValidator(), invite));
         invite.Email = "ann.example.org";
         Assert.Contains("ann.example.org is not a valid email address.", Errors(new PracticeUserInviteValidator(), invite));
     }

@@ -20,7 +20,7 @@ public class PracticeUserInviteValidator : BaseUserInviteValidator<PracticeUserI
     {
         public PracticeValidator()
         {
-            RuleFor(p => p.Id).NotEmpty();
+            RuleFor(p => p.Id).NotEmpty().WithMessage("Practice is required.");
         }
     }
 }
