@@ -10,6 +10,7 @@ using Microsoft.Extensions.DependencyInjection;
 using SyriTec.DataViewer.Common.Models;
 using SyriTec.DataViewer.Web.Shared.Models;
 using SyriTec.DataViewer.Web.Shared.Models.Controllers;
+using SyriTec.DataViewer.Web.Shared.Services;
 
 namespace SyriTec.DataViewer.Web.Shared.Tests;
 
@@ -47,7 +48,7 @@ public class ServiceTests
     {
         var models = services.Where(s => s.ServiceType.IsGenericType && s.ServiceType.GetGenericTypeDefinition() == typeof(IListItemOrderOptionsProvider<>))
             .Select(s => s.ServiceType).ToList();
-        Assert.Equal(39, models.Count);
+        Assert.Equal(38, models.Count);
         foreach (var model in models)
         {
             Assert.NotNull(((dynamic)scope.GetRequiredService(model)).OrderFieldOptions());
@@ -58,6 +59,7 @@ public class ServiceTests
         Assert.Equal(10, Choices<ClinicalReportPlotListModel>().Count);
         Assert.Equal("SerialNumber/Serial Number (Ascending)/Ascending, SerialNumber/Serial Number (Descending)/Descending",
             Describe(Choices<ControllerListModel>()));
+        Assert.IsType<DataPlotSeriesListOrderOptionsProvider>(scope.GetRequiredService<IListItemOrderOptionsProvider<DataPlotSeriesModel>>());
     }
 
     [Fact]

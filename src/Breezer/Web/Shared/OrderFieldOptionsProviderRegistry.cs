@@ -5,6 +5,7 @@ using SyriTec.DataViewer.Web.Shared.Services;
 using SyriTec.DataViewer.Common.Models;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection.Extensions;
 
 namespace Breezer.Web.Shared
 {
@@ -32,7 +33,9 @@ namespace Breezer.Web.Shared
 			services.AddScoped<IListItemOrderOptionsProvider<PatientListModel>,PatientListOrderOptionsProvider>();
 			services.AddScoped<IListItemOrderOptionsProvider<PatientSummaryModel>,PatientSelectOrderOptionsProvider>();
 			services.AddScoped<IListItemOrderOptionsProvider<DataPlotSeriesModel>,DataPlotSeriesListOrderOptionsProvider>();
-			services.AddScoped<IListItemOrderOptionsProvider<DataPlotSeriesModel>,DataPlotSeriesSelectOrderOptionsProvider>();
+			// DataPlotSeriesModel is both the list and the summary model, so the select provider is only a
+			// fallback and never replaces the list provider registered above.
+			services.TryAddScoped<IListItemOrderOptionsProvider<DataPlotSeriesModel>,DataPlotSeriesSelectOrderOptionsProvider>();
 			services.AddScoped<IListItemOrderOptionsProvider<EventListModel>,EventListOrderOptionsProvider>();
 			services.AddScoped<IListItemOrderOptionsProvider<EventSummaryModel>,EventSelectOrderOptionsProvider>();
 			services.AddScoped<IListItemOrderOptionsProvider<DataPlotModel>,DataPlotListOrderOptionsProvider>();
