@@ -43,7 +43,7 @@ public class ConfigTests
     }
 
     [Fact]
-    public void J12_EachRecordKindAllowsWhatItsConfigSays()
+    public void EachRecordKindAllowsWhatItsConfigSays()
     {
         var configs = EntityConfigs().ToDictionary(c => c.Identifier);
         Assert.Equal(20, configs.Count);
@@ -56,7 +56,7 @@ public class ConfigTests
     }
 
     [Fact]
-    public void J13_InitialiseRecordsEachDeclaredRecordKind()
+    public void InitialiseRecordsEachDeclaredRecordKind()
     {
         var declarations = Declarations();
         Assert.Equal(20, declarations.Count);
@@ -73,7 +73,7 @@ public class ConfigTests
     }
 
     [Fact]
-    public void J14_EachMarkerCarriesReadableSettings()
+    public void EachMarkerCarriesReadableSettings()
     {
         var markers = Markers();
         Assert.Equal(20, markers.Count);
@@ -84,7 +84,7 @@ public class ConfigTests
     }
 
     [Fact]
-    public void J12_J13_J14_ConfigsMarkersAndDeclarationsAgreeForEveryRecordKind()
+    public void ConfigsMarkersAndDeclarationsAgreeForEveryRecordKind()
     {
         var markers = Markers().ToDictionary(m => m.GetProperty("Identifier").GetString()!);
         var declarations = Declarations().ToDictionary(d => d.EntityType.FullName!);
@@ -115,7 +115,7 @@ public class ConfigTests
     }
 
     [Fact]
-    public void J15_ServicesDeclareTheModelsTheirTypesTravelAs()
+    public void ServicesDeclareTheModelsTheirTypesTravelAs()
     {
         var config = new WebServiceGeneratorConfig();
         config.Initialise();

@@ -7,7 +7,7 @@ public class ModelTests
     private static readonly PracticeSummaryModel Practice = new() { Id = Guid.NewGuid(), Name = "Northside" };
 
     [Fact]
-    public void J16_APracticeUserIsKnownByTheirPracticeRole()
+    public void APracticeUserIsKnownByTheirPracticeRole()
     {
         var user = new DataViewerUserContextModel { PracticeUser = new PracticeUserModel { IsAdmin = true, UploadOnly = true, Practice = Practice } };
         Assert.True(user.IsAdmin);
@@ -18,7 +18,7 @@ public class ModelTests
     }
 
     [Fact]
-    public void J16_ThePracticeRoleComesBeforeTheStaffRole()
+    public void ThePracticeRoleComesBeforeTheStaffRole()
     {
         var both = new DataViewerUserContextModel { PracticeUser = new PracticeUserModel(), SyritecUser = new InternalStaffModel { IsAdmin = true } };
         Assert.False(both.IsAdmin);
@@ -33,7 +33,7 @@ public class ModelTests
     }
 
     [Fact]
-    public void J17_GraphListenersAreToldOncePerCall()
+    public void GraphListenersAreToldOncePerCall()
     {
         var filter = new GraphModelFilter();
         var told = new List<object?>();

@@ -44,7 +44,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J9_EachRegisteredModelGivesItsSortChoices()
+    public void EachRegisteredModelGivesItsSortChoices()
     {
         var models = services.Where(s => s.ServiceType.IsGenericType && s.ServiceType.GetGenericTypeDefinition() == typeof(IListItemOrderOptionsProvider<>))
             .Select(s => s.ServiceType).ToList();
@@ -63,7 +63,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J9_BaseChoicesAreTheShownSimplePropertiesLeavingOutIdAndHiddenOnes()
+    public void BaseChoicesAreTheShownSimplePropertiesLeavingOutIdAndHiddenOnes()
     {
         var allocation = Choices<PracticeControllerAllocationModel>();
         Assert.Equal(new[] { "DateAssigned", "DateAssigned", "DateRemoved", "DateRemoved" }, allocation.Select(c => c.FieldName));
@@ -79,7 +79,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J10_EachRegisteredModelMapsToItsId()
+    public void EachRegisteredModelMapsToItsId()
     {
         var mappers = services.Where(s => s.ServiceType.IsGenericType && s.ServiceType.GetGenericTypeDefinition() == typeof(IBreezerMapper<,>)).ToList();
         Assert.Equal(19, mappers.Count);
@@ -95,7 +95,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J11_AssembliesAreListedOnceWithThisOneLastAndReportedAtLoad()
+    public void AssembliesAreListedOnceWithThisOneLastAndReportedAtLoad()
     {
         var expected = new[] { typeof(Breezer.AssemblyProbing.AssemblyRegistry).Assembly, typeof(Common.AssemblyRegistry).Assembly, typeof(AssemblyRegistry).Assembly };
         Assert.Equal(expected, new AssemblyRegistry().Assemblies);
@@ -108,7 +108,7 @@ public class ServiceTests
     }
 
     [Fact]
-    public void J11_ADependencyCanBeLeftOut()
+    public void ADependencyCanBeLeftOut()
     {
         Assert.Equal(new[] { typeof(Breezer.AssemblyProbing.AssemblyRegistry).Assembly, typeof(AssemblyRegistry).Assembly }, new RegistryWithoutCommon().Assemblies);
     }

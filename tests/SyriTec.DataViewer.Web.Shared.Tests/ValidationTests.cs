@@ -23,7 +23,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J1_InvitesNeedNamesAndAValidEmail()
+    public void InvitesNeedNamesAndAValidEmail()
     {
         Assert.Empty(Errors(new UserInviteValidator(), Invite()));
         Assert.Equal(new[] { "First name is required", "ann.example.org is not a valid email address." },
@@ -33,7 +33,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J1_PracticeInvitesNeedAPracticeWithAnId()
+    public void PracticeInvitesNeedAPracticeWithAnId()
     {
         var invite = (PracticeUserInviteEditModel)Invite();
         Assert.Empty(Errors(new PracticeUserInviteValidator(), invite));
@@ -46,7 +46,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J2_UserEditsNeedFirstAndLastName()
+    public void UserEditsNeedFirstAndLastName()
     {
         Assert.Empty(Errors(new UserEditRetrieveModelValidator(), new UserEditRetrieveModel { FirstName = "Ann", LastName = "Lee" }));
         Assert.Equal(new[] { "First name required", "Last name required" },
@@ -54,7 +54,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J3_PatientsNeedIdentifierAndPractice()
+    public void PatientsNeedIdentifierAndPractice()
     {
         Assert.Empty(Errors(new PatientValidator(), new PatientEditRetrieveModel { Identifier = "P-1", ParentPractice = Practice }));
         Assert.Equal(new[] { "Identifier is required.", "Practice is required." },
@@ -66,7 +66,7 @@ public class ValidationTests
     [InlineData(false, true, null, 0)]
     [InlineData(true, true, null, 1)]
     [InlineData(true, false, null, 2)]
-    public void J3_AnImplantDateNeedsAPracticeWithATimeZone(bool hasImplantDate, bool hasPractice, string? timeZoneId, int expectedErrors)
+    public void AnImplantDateNeedsAPracticeWithATimeZone(bool hasImplantDate, bool hasPractice, string? timeZoneId, int expectedErrors)
     {
         var patient = new PatientEditRetrieveModel
         {
@@ -81,7 +81,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J4_PracticesNeedAName()
+    public void PracticesNeedAName()
     {
         Assert.Empty(Errors(new PracticeValidator(), new PracticeEditRetrieveModel { Name = "Northside" }));
         Assert.Equal(new[] { "'Name' must not be empty.", "Name is required" },
@@ -89,7 +89,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J5_PagesPlotsAndPlotSeriesNeedANameAndASeries()
+    public void PagesPlotsAndPlotSeriesNeedANameAndASeries()
     {
         Assert.Empty(Errors(new DataPageValidator(), new DataPageUpdateModel { Name = "Overview" }));
         Assert.Equal(new[] { "Name for the data page cannot be empty", "Name for the data page must be given" },
@@ -103,7 +103,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J6_ReportConfigurationNeedsItsAlarmSeriesNameAndSetting()
+    public void ReportConfigurationNeedsItsAlarmSeriesNameAndSetting()
     {
         Assert.Equal(new[] { "Alarm is required" }, Errors(new ClinicalReportAlarmValidator(), new ClinicalReportAlarmEditRetrieveModel()));
         Assert.Empty(Errors(new ClinicalReportAlarmValidator(), new ClinicalReportAlarmEditRetrieveModel { Alarm = new AlarmMappingSummaryModel() }));
@@ -116,7 +116,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J7_MappingsNeedTheirNames()
+    public void MappingsNeedTheirNames()
     {
         Assert.Empty(Errors(new AlarmMappingValidator(), new AlarmMappingEditRetrieveModel { GenericName = "Low flow" }));
         Assert.Equal(new[] { "Generic Name cannot be empty" }, Errors(new AlarmMappingValidator(), new AlarmMappingEditRetrieveModel { GenericName = "" }));
@@ -126,7 +126,7 @@ public class ValidationTests
     }
 
     [Fact]
-    public void J8_ControllerRequestsNeedAControllerAndDates()
+    public void ControllerRequestsNeedAControllerAndDates()
     {
         var download = new DownloadControllerDataParametersModel { Controller = new ControllerModel(), StartDate = DateTime.Today, EndDate = DateTime.Today };
         Assert.Empty(Errors(new DownloadControllerDataParametersModelValidator(), download));
